@@ -1,3 +1,5 @@
+using System.Globalization;
+using System.Threading;
 using System.Windows.Forms;
 using sumadorrestador;
 using Xunit;
@@ -38,6 +40,7 @@ namespace sumadorrestador.Tests
                 Assert.Equal("0000", Get<TextBox>(f, "textBoxA").Text);
                 Assert.Equal("0000", Get<TextBox>(f, "textBoxB").Text);
                 Assert.Equal("  0  0  0  0", Get<TextBox>(f, "textBoxS").Text);
+                Assert.Equal("Adder", Get<RadioButton>(f, "radioButton1").Text);
                 Assert.Equal("Adding A", Get<Label>(f, "labelA").Text);
                 Assert.True(Get<CheckBox>(f, "checkBox1").Checked);
                 Assert.False(Get<GroupBox>(f, "groupBox2").Visible);
@@ -54,6 +57,29 @@ namespace sumadorrestador.Tests
                 Assert.Equal("  1  0  0  0", Get<TextBox>(f, "textBoxS").Text);
                 Assert.Equal("0", Get<Label>(f, "carry").Text);
                 Assert.True(Get<Label>(f, "labelOverflow").Visible);
+            }
+        }
+
+        [Fact]
+        public void SpanishCultureGivesSpanishTexts()
+        {
+            var culture = Thread.CurrentThread.CurrentCulture;
+            var ui = Thread.CurrentThread.CurrentUICulture;
+            Thread.CurrentThread.CurrentCulture = Thread.CurrentThread.CurrentUICulture = new CultureInfo("es-ES");
+            try
+            {
+                using (var f = Open())
+                {
+                    Assert.Equal("Sumador / restador", f.Text);
+                    Assert.Equal("Sumador", Get<RadioButton>(f, "radioButton1").Text);
+                    Assert.Equal("Sumando A", Get<Label>(f, "labelA").Text);
+                    Assert.Equal("Acarreo inicial (0)", Get<GroupBox>(f, "groupBox1").Text);
+                }
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = culture;
+                Thread.CurrentThread.CurrentUICulture = ui;
             }
         }
     }
