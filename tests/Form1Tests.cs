@@ -4,7 +4,6 @@ using System.Globalization;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
-using sumadorrestador;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -37,7 +36,7 @@ namespace sumadorrestador.Tests
             Application.DoEvents();
         }
 
-        static void Check(Form f, string button) => ((dynamic)Get<Control>(f, button)).Checked = true;
+        static void Check(Form f, string button) => Get<RadioButton>(f, button).Checked = true;
 
         // Raises a control's own event the way the user's key or mouse does.
         static void Raise(Control c, string method, EventArgs e) =>
