@@ -100,6 +100,7 @@ namespace sumadorrestador
         }
 
         cajablanca caja = new cajablanca();
+        Pen negro = new Pen(Color.Black, 2);    // Conductores de Form1_Paint
         bool bb = true;
 
 
@@ -427,37 +428,37 @@ namespace sumadorrestador
             for (int i = 0; i < N; i++)
             {
                 izquierda = nots[i].Left - separacion;
-                g.DrawLine(new System.Drawing.Pen(Color.Black, 2), new Point(izquierda, arriba2), new Point(izquierda, arriba2 + alto2));
+                g.DrawLine(negro, new Point(izquierda, arriba2), new Point(izquierda, arriba2 + alto2));
             }
             if (sumador)
             {
                 for (int i = 0; i < N; i++)
                 {
                     int centro = nots[i].Left + 12;
-                    g.DrawLine(new System.Drawing.Pen(Color.Black, 2), new Point(centro, arriba1), new Point(centro, arriba1 + alto1));
+                    g.DrawLine(negro, new Point(centro, arriba1), new Point(centro, arriba1 + alto1));
                 }
             }
 
             for (int i = 0; i < N; i++)
             {
                 derecha = nots[i].Left + 12;
-                g.DrawLine(new System.Drawing.Pen(Color.Black, 2), new Point(derecha, arriba3), new Point(derecha, arriba3 + alto3));
+                g.DrawLine(negro, new Point(derecha, arriba3), new Point(derecha, arriba3 + alto3));
             }
             // N conductores de la derecha:
             for (int i = 0; i < N; i++)
             {
                 pfondo = izq2 - izq3 - der3 / 2 + 40;
                 pfondo = nots[i].Left - pfondo;
-                g.DrawLine(new System.Drawing.Pen(Color.Black, 2), new Point(pfondo, arriba4), new Point(pfondo, arriba4 - alto4));
+                g.DrawLine(negro, new Point(pfondo, arriba4), new Point(pfondo, arriba4 - alto4));
             }
 
             // Integer division: N=4 gives 39+2*18 = 75 pixels, and N=8 gives 39+4*18 = 111.
             int longi = 39+(1+N)/2*18;
             int izquierdae = groupBox1.Left;
             int arribaC0 = groupBox1.Top + 9;
-            g.DrawLine(new System.Drawing.Pen(Color.Black, 2), new Point(izquierdae, arribaC0), new Point(pictureBoxN7.Left + (sumaresta? -longi : 35), arribaC0));       // Marco C0
-            g.DrawLine(new System.Drawing.Pen(Color.Black, 2), new Point(pictureBoxN7.Left + 35, arribaC0), new Point(pictureBoxN7.Left + 35, pictureBox2.Top + 86));
-            g.DrawLine(new System.Drawing.Pen(Color.Black, 2), new Point(pictureBoxN7.Left + 35, pictureBox2.Top + 86), new Point(420, pictureBox2.Top + 86));
+            g.DrawLine(negro, new Point(izquierdae, arribaC0), new Point(pictureBoxN7.Left + (sumaresta? -longi : 35), arribaC0));       // Marco C0
+            g.DrawLine(negro, new Point(pictureBoxN7.Left + 35, arribaC0), new Point(pictureBoxN7.Left + 35, pictureBox2.Top + 86));
+            g.DrawLine(negro, new Point(pictureBoxN7.Left + 35, pictureBox2.Top + 86), new Point(420, pictureBox2.Top + 86));
         }
 
         private void numericUpDown1_ValueChanged(object sender, EventArgs e)

@@ -12,6 +12,9 @@ namespace sumadorrestador
         Pen caja = new Pen(Color.Red, 1.0F);
         Pen caja2 = new Pen(Color.Red, 2.0F);
         Pen caja3 = new Pen(Color.Black, 2.0F);
+        Pen azulclaro = new Pen(Color.LightBlue, 1.0F);
+        Pen verdeclaro = new Pen(Color.LightGreen, 1.0F);
+        Pen verde = new Pen(Color.Green, 1.0F);
         int Width = 460, Height = 200;
         int BWidth = 40, BHeight = 80,N;
         Font fa = new Font(FontFamily.GenericMonospace, 10);
@@ -65,8 +68,8 @@ namespace sumadorrestador
                 // final carry shown below the result.
                 if (i == N-1)
                 {
-                    g.DrawLine(new Pen(Color.Red,2.0F), new Point(x, y + h - 10), new Point(x - 10, y + h - 10));
-                    g.DrawLine(new Pen(Color.Red,2.0F), new Point(x - 10, y + h - 10), new Point(x - 10, Height-20));
+                    g.DrawLine(caja2, new Point(x, y + h - 10), new Point(x - 10, y + h - 10));
+                    g.DrawLine(caja2, new Point(x - 10, y + h - 10), new Point(x - 10, Height-20));
                     g.DrawString(co?"1":"0", fa, Brushes.Gray, new Point(x-16, Height-18));
                 }
             
@@ -74,7 +77,7 @@ namespace sumadorrestador
                 // Bit 0, the rightmost stage, takes its carry in from the right edge.
                 if (i == 0)
                 {
-                    g.DrawLine(new Pen(Color.Red,2.0F), new Point(x + w, y + 15), new Point(Width-1, y+15));
+                    g.DrawLine(caja2, new Point(x + w, y + 15), new Point(Width-1, y+15));
                 }
             
         }
@@ -98,8 +101,8 @@ namespace sumadorrestador
             g.DrawString(a?"1":"0", fa, Brushes.Blue, p3);
             g.DrawString(b?"1":"0", fa, Brushes.Green, p4);
 
-            g.DrawLine(new Pen(Color.LightBlue,1.0F),p1r,p3r);
-            g.DrawLine(new Pen(Color.LightGreen, 1.0F), p2r, p4r);
+            g.DrawLine(azulclaro,p1r,p3r);
+            g.DrawLine(verdeclaro, p2r, p4r);
 
             Point p5 = new Point(orix+16, oriy + BHeight);
             Point p6 = new Point(orix + 16, Height-5-15);
@@ -107,7 +110,7 @@ namespace sumadorrestador
             Point p6r = new Point(orix + 22, Height - 5 - 15);
             g.DrawString(s?"1":"0",fa,Brushes.Black,p5);
             g.DrawString(s?"1":"0", fa, Brushes.Black, p6);
-            g.DrawLine(new Pen(Color.Green, 1.0F), p5r, p6r);
+            g.DrawLine(verde, p5r, p6r);
         }
 
         public void rellena2(Graphics ig, string texto)
