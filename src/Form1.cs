@@ -233,9 +233,10 @@ namespace sumadorrestador
             carry.Text = (bits[N, 2] ? "1" : "0");
             label8.Visible = carry.Visible = sumador;
 
-            // Two's-complement overflow means the carries into and out of the top stage differ.
+            // The adder reads natural binary, so overflow means the final carry is 1. Otherwise
+            // two's-complement overflow means the carries into and out of the top stage differ.
             // E.g. N=4, 0111+0001 carries 1 into bit 3 and 0 out.
-            overflow = !(bits[N, 2] == bits[N - 1, 2]);
+            overflow = sumador ? bits[N, 2] : !(bits[N, 2] == bits[N - 1, 2]);
             labelOverflow.Visible = overflow;
             toolTip1.SetToolTip(labelOverflow, sumador ? "Último acarreo es 1" : "Dos últimos acarreos distintos");
             panel.ForeColor = overflow ? Color.Red : Color.Green;

@@ -115,9 +115,10 @@ namespace sumadorrestador.Tests
         }
 
         [Theory]
-        [InlineData("0101", "0011", "  1  0  0  0", "0", true)]   // carry into the top stage, none out
+        // The adder reads natural binary: overflow is the final carry, whatever the carry into the top stage.
+        [InlineData("0101", "0011", "  1  0  0  0", "0", false)]  // carry into the top stage, none out
         [InlineData("1000", "1000", "  0  0  0  0", "1", true)]   // carry out of the top stage, none in
-        [InlineData("1111", "0001", "  0  0  0  0", "1", false)]  // carries in and out alike
+        [InlineData("1111", "0001", "  0  0  0  0", "1", true)]   // carries in and out alike
         public void AdderSumsAndFlagsOverflow(string a, string b, string s, string carry, bool overflow)
         {
             using (var f = Open())
@@ -251,9 +252,9 @@ namespace sumadorrestador.Tests
                 Assert.Equal("Natural (N+1): 19\nNatural (N): 3\nInteger: 3", Text(f, "SDecimal"));
                 Assert.Equal("    1  1  0  0  0  ", Text(f, "textBoxCs"));
                 Assert.Equal("Bin. natural: 13 + 6 = 19\nNeg. en C2: -3 + 6 = 3", Text(f, "panel"));
+                Assert.Equal(Color.Red, Get<Label>(f, "panel").ForeColor);     // final carry 1
+                Type(f, "textBoxA", "1");
                 Assert.Equal(Color.Green, Get<Label>(f, "panel").ForeColor);
-                Type(f, "textBoxB", "-6");
-                Assert.Equal(Color.Red, Get<Label>(f, "panel").ForeColor);
             }
         }
 
