@@ -48,14 +48,14 @@ namespace sumadorrestador
         /// </summary>
         string aBinario(string t)
         {
-            bool decimo = true;
+            bool esbinario = true;
             string numerobin = "";
             // Filtro, entre los N primeros caracteres debería haber sólo 0s y 1s:
             for (int i=0; i<Math.Min(N, t.Length); i++)
                 if (t[i] != '1' && t[i] != '0')
-                    decimo = false;
+                    esbinario = false;
             // Longer input keeps its first N characters, e.g. "110101" with N=4 becomes "1101".
-            if (decimo)     // Already binary, fit to N bits
+            if (esbinario)     // Already binary, fit to N bits
                 return t.Length > N? t.Substring(0, N) : t.PadLeft(N, '0');
             try             // It's decimal, going to be with N bits binary
             {
