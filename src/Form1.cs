@@ -413,7 +413,7 @@ namespace sumadorrestador
             int izq1 = textBoxA.Left;
             int izq2 = textBoxB.Left;
             int izq3 = textBoxCs.Left;
-            int der3 = textBoxCs.Width;
+            int ancho3 = textBoxCs.Width;
             int alto = 10;
             int arriba1 = textBoxB.Top + textBoxB.Height + alto;
             int alto1 = 100;
@@ -448,7 +448,7 @@ namespace sumadorrestador
             // N conductores de la derecha:
             for (int i = 0; i < N; i++)
             {
-                pfondo = izq2 - izq3 - der3 / 2 + 40;
+                pfondo = izq2 - izq3 - ancho3 / 2 + 40;
                 pfondo = nots[i].Left - pfondo;
                 g.DrawLine(negro, new Point(pfondo, arriba4), new Point(pfondo, arriba4 - alto4));
             }
