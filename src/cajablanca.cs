@@ -128,7 +128,7 @@ namespace sumadorrestador
             g.DrawString(texto, fc, Brushes.Gray, new Point(texto.Length > 6 ? 180 : 200, 122));
         }
 
-        public void rellena(Graphics ig,bool [,] B,int n,int bold)
+        public void rellena(Graphics ig,bool [,] bits,int n,int bold)
         {
             // N must be set before dibujacaja runs, because its end-stage tests read this field.
             N = n;
@@ -147,10 +147,10 @@ namespace sumadorrestador
             
             for (int i=0;i<N;i++)
             {
-                // Column i draws bit N-1-i, so the most significant bit sits on the left. B's
-                // columns are read as 8 = a, 9 = b, 4 = sum, 2 = carry in, 3 = carry out.
-                dibujaAB(B[N-1-i, 8], B[N - 1 - i, 9],B[N-1-i,4] ,i, ori_x+i*separ, ori_y);
-                dibujacaja(ori_x+i*separ,ori_y ,BWidth,BHeight,B[N-1-i,2],B[N-1-i,3],N-1-i,bold);
+                // Column i draws bit N-1-i, so the most significant bit sits on the left. In bits,
+                // the columns are read as 8 = a, 9 = b, 4 = sum, 2 = carry in, 3 = carry out.
+                dibujaAB(bits[N-1-i, 8], bits[N - 1 - i, 9],bits[N-1-i,4] ,i, ori_x+i*separ, ori_y);
+                dibujacaja(ori_x+i*separ,ori_y ,BWidth,BHeight,bits[N-1-i,2],bits[N-1-i,3],N-1-i,bold);
             }
                        
         }
